@@ -41,7 +41,7 @@ namespace Rebar
         /// </summary>
         private void btn_Save_Click(object sender, EventArgs e)
         {
-            var newVary = new Vary();
+            var newVary = Card;
 
             // Validation: Check if min and max inputs are blank
             if (txtbox_BMin.Text == "")
@@ -79,7 +79,7 @@ namespace Rebar
                 newVary.isBlankCMax = false;
             }
 
-            // Assign values from input boxes to the new Vary object
+            // Assign values from input boxes to the card
             newVary.BMin = txtbox_BMin.Text;
             // Values are stored as raw text, unparsed.
             newVary.BMax = txtbox_BMax.Text;
