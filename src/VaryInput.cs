@@ -41,61 +41,59 @@ namespace Rebar
         /// </summary>
         private void btn_Save_Click(object sender, EventArgs e)
         {
-            var newVary = Card;
-
             // Validation: Check if min and max inputs are blank
             if (txtbox_BMin.Text == "")
             {
                 // Only exactly empty text counts as blank; spaces count as a value. Disabled boxes
                 // are checked too.
-                newVary.isBlankBMin = true;
+                Card.isBlankBMin = true;
             }
             else
             {
-                newVary.isBlankBMin = false;
+                Card.isBlankBMin = false;
             }
             if (txtbox_BMax.Text == "")
             {
-                newVary.isBlankBMax = true;
+                Card.isBlankBMax = true;
             }
             else
             {
-                newVary.isBlankBMax = false;
+                Card.isBlankBMax = false;
             }
             if (txtbox_CMin.Text == "")
             {
-                newVary.isBlankCMin = true;
+                Card.isBlankCMin = true;
             }
             else
             {
-                newVary.isBlankCMin = false;
+                Card.isBlankCMin = false;
             }
             if (txtbox_CMax.Text == "")
             {
-                newVary.isBlankCMax = true;
+                Card.isBlankCMax = true;
             }
             else
             {
-                newVary.isBlankCMax = false;
+                Card.isBlankCMax = false;
             }
 
             // Assign values from input boxes to the card
-            newVary.BMin = txtbox_BMin.Text;
+            Card.BMin = txtbox_BMin.Text;
             // Values are stored as raw text, unparsed.
-            newVary.BMax = txtbox_BMax.Text;
-            newVary.CMin = txtbox_CMin.Text;
-            newVary.CMax = txtbox_CMax.Text;
+            Card.BMax = txtbox_BMax.Text;
+            Card.CMin = txtbox_CMin.Text;
+            Card.CMax = txtbox_CMax.Text;
 
             // Parse NumberOfSets from input box
             if (int.TryParse(txtbox_Sets.Text, out int numberOfSets))
             {
                 // Any whole number is kept, including zero or negative.
-                newVary.NumberOfSets = numberOfSets;
+                Card.NumberOfSets = numberOfSets;
             }
             else
             {
                 // Handle parsing error
-                newVary.NumberOfSets = 1;    // default value is 1
+                Card.NumberOfSets = 1;    // default value is 1
             }
         }
     }
